@@ -1171,5 +1171,750 @@ namespace WindowsApplication2
                 }
             }
         }
+
+        internal virtual global::System.Windows.Forms.Label Label63
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return this._Label63;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
+            set
+            {
+                EventHandler handler = new EventHandler(Label63_Click_1);
+                if (this._Label63 != null)
+                {
+                    this._Label63.Click -= handler;
+                }
+                this._Label63 = value;
+                if (this._Label63 != null)
+                {
+                    this._Label63.Click += handler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Button resetButt
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return this._resetButt;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
+            set
+            {
+                EventHandler handler = new EventHandler(Button3_Click_1);
+                if (this._resetButt != null)
+                {
+                    this._resetButt.Click -= handler;
+                }
+                this._resetButt = value;
+                if (this._resetButt != null)
+                {
+                    this._resetButt.Click += handler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Button send10
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return this._send10;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
+            set
+            {
+                EventHandler handler = new EventHandler(Button12_Click);
+                if (this._send10 != null)
+                {
+                    this._send10.Click -= handler;
+                }
+                this._send10 = value;
+                if (this._send10 != null)
+                {
+                    this._send10.Click += handler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Button send9
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return this._send9;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
+            set
+            {
+                EventHandler handler = new EventHandler(Button11_Click);
+                if (this._send9 != null)
+                {
+                    this._send9.Click -= handler;
+                }
+                this._send9 = value;
+                if (this._send9 != null)
+                {
+                    this._send9.Click += handler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Button send8
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return this._send8;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
+            set
+            {
+                EventHandler handler = new EventHandler(Button10_Click);
+                if (this._send8 != null)
+                {
+                    this._send8.Click -= handler;
+                }
+                this._send8 = value;
+                if (this._send8 != null)
+                {
+                    this._send8.Click += handler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Button discnctButtn
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return this._discnctButtn;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
+            set
+            {
+                EventHandler handler = new EventHandler(Button3_Click_2);
+                if (this._discnctButtn != null)
+                {
+                    this._discnctButtn.Click -= handler;
+                }
+                this._discnctButtn = value;
+                if (this._discnctButtn != null)
+                {
+                    this._discnctButtn.Click += handler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Label Label76
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return this._Label76;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
+            set
+            {
+                EventHandler handler = new EventHandler(Label76_Click);
+                if (this._Label76 != null)
+                {
+                    this._Label76.Click -= handler;
+                }
+                this._Label76 = value;
+                if (this._Label76 != null)
+                {
+                    this._Label76.Click += handler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Label Label77
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return this._Label77;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
+            set
+            {
+                EventHandler handler = new EventHandler(Label77_Click);
+                if (this._Label77 != null)
+                {
+                    this._Label77.Click -= handler;
+                }
+                this._Label77 = value;
+                if (this._Label77 != null)
+                {
+                    this._Label77.Click += handler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Label Label78
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return this._Label78;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
+            set
+            {
+                EventHandler handler = new EventHandler(Label78_Click);
+                if (this._Label78 != null)
+                {
+                    this._Label78.Click -= handler;
+                }
+                this._Label78 = value;
+                if (this._Label78 != null)
+                {
+                    this._Label78.Click += handler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Label Label79
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return this._Label79;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
+            set
+            {
+                EventHandler handler = new EventHandler(Label79_Click);
+                if (this._Label79 != null)
+                {
+                    this._Label79.Click -= handler;
+                }
+                this._Label79 = value;
+                if (this._Label79 != null)
+                {
+                    this._Label79.Click += handler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Label Label80
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return this._Label80;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
+            set
+            {
+                EventHandler handler = new EventHandler(Label80_Click);
+                if (this._Label80 != null)
+                {
+                    this._Label80.Click -= handler;
+                }
+                this._Label80 = value;
+                if (this._Label80 != null)
+                {
+                    this._Label80.Click += handler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Label Label81
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return this._Label81;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
+            set
+            {
+                EventHandler handler = new EventHandler(Label81_Click);
+                if (this._Label81 != null)
+                {
+                    this._Label81.Click -= handler;
+                }
+                this._Label81 = value;
+                if (this._Label81 != null)
+                {
+                    this._Label81.Click += handler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Label Label82
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return this._Label82;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
+            set
+            {
+                EventHandler handler = new EventHandler(Label82_Click);
+                if (this._Label82 != null)
+                {
+                    this._Label82.Click -= handler;
+                }
+                this._Label82 = value;
+                if (this._Label82 != null)
+                {
+                    this._Label82.Click += handler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Label Label83
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return this._Label83;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
+            set
+            {
+                EventHandler handler = new EventHandler(Label83_Click);
+                if (this._Label83 != null)
+                {
+                    this._Label83.Click -= handler;
+                }
+                this._Label83 = value;
+                if (this._Label83 != null)
+                {
+                    this._Label83.Click += handler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Label Label84
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return this._Label84;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
+            set
+            {
+                EventHandler handler = new EventHandler(Label84_Click);
+                if (this._Label84 != null)
+                {
+                    this._Label84.Click -= handler;
+                }
+                this._Label84 = value;
+                if (this._Label84 != null)
+                {
+                    this._Label84.Click += handler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Label Label85
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return this._Label85;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
+            set
+            {
+                EventHandler handler = new EventHandler(Label85_Click);
+                if (this._Label85 != null)
+                {
+                    this._Label85.Click -= handler;
+                }
+                this._Label85 = value;
+                if (this._Label85 != null)
+                {
+                    this._Label85.Click += handler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Label Label86
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return this._Label86;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
+            set
+            {
+                EventHandler handler = new EventHandler(Label86_Click);
+                if (this._Label86 != null)
+                {
+                    this._Label86.Click -= handler;
+                }
+                this._Label86 = value;
+                if (this._Label86 != null)
+                {
+                    this._Label86.Click += handler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Label Label87
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return this._Label87;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
+            set
+            {
+                EventHandler handler = new EventHandler(Label87_Click);
+                if (this._Label87 != null)
+                {
+                    this._Label87.Click -= handler;
+                }
+                this._Label87 = value;
+                if (this._Label87 != null)
+                {
+                    this._Label87.Click += handler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Label Label88
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return this._Label88;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
+            set
+            {
+                EventHandler handler = new EventHandler(Label88_Click);
+                if (this._Label88 != null)
+                {
+                    this._Label88.Click -= handler;
+                }
+                this._Label88 = value;
+                if (this._Label88 != null)
+                {
+                    this._Label88.Click += handler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Label Label89
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return this._Label89;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
+            set
+            {
+                EventHandler handler = new EventHandler(Label89_Click);
+                if (this._Label89 != null)
+                {
+                    this._Label89.Click -= handler;
+                }
+                this._Label89 = value;
+                if (this._Label89 != null)
+                {
+                    this._Label89.Click += handler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Label Label90
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return this._Label90;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
+            set
+            {
+                EventHandler handler = new EventHandler(Label90_Click);
+                if (this._Label90 != null)
+                {
+                    this._Label90.Click -= handler;
+                }
+                this._Label90 = value;
+                if (this._Label90 != null)
+                {
+                    this._Label90.Click += handler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Label Label91
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return this._Label91;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
+            set
+            {
+                EventHandler handler = new EventHandler(Label91_Click);
+                if (this._Label91 != null)
+                {
+                    this._Label91.Click -= handler;
+                }
+                this._Label91 = value;
+                if (this._Label91 != null)
+                {
+                    this._Label91.Click += handler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Label Label92
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return this._Label92;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
+            set
+            {
+                EventHandler handler = new EventHandler(Label92_Click);
+                if (this._Label92 != null)
+                {
+                    this._Label92.Click -= handler;
+                }
+                this._Label92 = value;
+                if (this._Label92 != null)
+                {
+                    this._Label92.Click += handler;
+                }
+            }
+        }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.Label Label18 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.Label Label20 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.Label Label21 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.Label Label22 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.Label Label23 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.Label Label24 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.Label Label25 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.Label Label26 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.Label Label27 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.Label Label28 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.Label Label29 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.Label Label51 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.Label Label52 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.Label Label53 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.Label Label54 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.Label Label55 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.Label Label56 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.Label Label93 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.Label Label94 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.PictureBox PictureBox3 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.Label Label61 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.Label Label62 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.Label Label60 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.Label Label59 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.Label Label58 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.Label Label57 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.PictureBox PictureBox4 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.PictureBox PictureBox2 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.Label Label50 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.Label Label49 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.Label Label48 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.Label Label47 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.Label Label46 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.Label Label45 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.Label Label44 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.Label Label43 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.TextBox data2Txt { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.Label Label41 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.Label Label40 { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.TextBox urlTxt { get; set; }
+
+        [DebuggerNonUserCode()]
+        internal virtual global::System.Windows.Forms.TabPage TabPage4 { get; set; }
+
+        private global::System.Windows.Forms.Label _Label1;
+        private global::System.Windows.Forms.WebBrowser _WebBrowser1;
+        private global::System.Windows.Forms.Timer _Timer1;
+        private global::System.Windows.Forms.RichTextBox _terminalRichTextBox1;
+        private global::System.Windows.Forms.TabPage _TabPage6;
+        private global::System.Windows.Forms.TabPage _TabPage3;
+        private global::System.Windows.Forms.Label _Label65;
+        private global::System.Windows.Forms.Label _Label63;
+        private global::System.Windows.Forms.TabPage _TabPage2;
+        private global::System.Windows.Forms.Label _Label75;
+        private global::System.Windows.Forms.Label _Label74;
+        private global::System.Windows.Forms.Label _Label73;
+        private global::System.Windows.Forms.Label _Label72;
+        private global::System.Windows.Forms.Label _Label71;
+        private global::System.Windows.Forms.Label _Label70;
+        private global::System.Windows.Forms.Label _Label69;
+        private global::System.Windows.Forms.Label _Label66;
+        private global::System.Windows.Forms.Button _resetButt;
+        private global::System.Windows.Forms.Button _send10;
+        private global::System.Windows.Forms.Button _send9;
+        private global::System.Windows.Forms.Button _send8;
+        private global::System.Windows.Forms.Label _Label42;
+        private global::System.Windows.Forms.TextBox _data1txt;
+        private global::System.Windows.Forms.Button _send7;
+        private global::System.Windows.Forms.Label _Label38;
+        private global::System.Windows.Forms.Label _Label39;
+        private global::System.Windows.Forms.Button _send6;
+        private global::System.Windows.Forms.Label _Label36;
+        private global::System.Windows.Forms.Label _Label37;
+        private global::System.Windows.Forms.Button _send5;
+        private global::System.Windows.Forms.Label _Label34;
+        private global::System.Windows.Forms.Label _Label35;
+        private global::System.Windows.Forms.Button _send4;
+        private global::System.Windows.Forms.Label _Label32;
+        private global::System.Windows.Forms.Label _Label33;
+        private global::System.Windows.Forms.Button _send3;
+        private global::System.Windows.Forms.Label _Label30;
+        private global::System.Windows.Forms.Label _Label31;
+        private global::System.Windows.Forms.Button _send2;
+        private global::System.Windows.Forms.Label _Label13;
+        private global::System.Windows.Forms.Label _Label12;
+        private global::System.Windows.Forms.Button _send1;
+        private global::System.Windows.Forms.Label _Label11;
+        private global::System.Windows.Forms.Label _Label10;
+        private global::System.Windows.Forms.Label _Label14;
+        private global::System.Windows.Forms.ComboBox _APNcmb;
+        private global::System.Windows.Forms.Label _Label9;
+        private global::System.Windows.Forms.ComboBox _cmPort2Cmb;
+        private global::System.Windows.Forms.TabPage _TabPage1;
+        private global::System.Windows.Forms.PictureBox _PictureBox7;
+        private global::System.Windows.Forms.Label _Label4;
+        private global::System.Windows.Forms.GroupBox _GroupBox1;
+        private global::System.Windows.Forms.Button _Button1;
+        private global::System.Windows.Forms.TextBox _dialNumTxt;
+        private global::System.Windows.Forms.Button _RecieveCallButtn;
+        private global::System.Windows.Forms.Button _discnctButtn;
+        private global::System.Windows.Forms.Button _sendButtn;
+        private global::System.Windows.Forms.Button _bulksmsbuttn;
+        private global::System.Windows.Forms.Label _signaStrDb;
+        private global::System.Windows.Forms.Button _cmndSend;
+        private global::System.Windows.Forms.TextBox _CmdTextBox1;
+        private global::System.Windows.Forms.Label _Label8;
+        private global::System.Windows.Forms.ComboBox _DelSmsComboBox3;
+        private global::System.Windows.Forms.Label _Label7;
+        private global::System.Windows.Forms.ComboBox _RXSmsComboBox2;
+        private global::System.Windows.Forms.Label _Label6;
+        private global::System.Windows.Forms.Button _gsmInitializButt;
+        private global::System.Windows.Forms.ProgressBar _SigStrProgressBar1;
+        private global::System.Windows.Forms.Label _Label2;
+        private global::System.Windows.Forms.ComboBox _serPortCmbBx;
+        private global::System.Windows.Forms.TabControl _TabControl1;
+        private global::System.Windows.Forms.Label _Label76;
+        private global::System.Windows.Forms.Label _Label77;
+        private global::System.Windows.Forms.Label _Label78;
+        private global::System.Windows.Forms.Label _Label79;
+        private global::System.Windows.Forms.Label _Label80;
+        private global::System.Windows.Forms.Label _Label81;
+        private global::System.Windows.Forms.Label _Label82;
+        private global::System.Windows.Forms.Label _Label83;
+        private global::System.Windows.Forms.Label _Label84;
+        private global::System.Windows.Forms.Label _Label85;
+        private global::System.Windows.Forms.Label _Label86;
+        private global::System.Windows.Forms.Label _Label87;
+        private global::System.Windows.Forms.Label _Label88;
+        private global::System.Windows.Forms.Label _Label89;
+        private global::System.Windows.Forms.Label _Label90;
+        private global::System.Windows.Forms.Label _Label91;
+        private global::System.Windows.Forms.Label _Label92;
+        private global::System.Windows.Forms.Timer _Timer2;
+        private global::System.Windows.Forms.Label _LinkLbl;
+        private global::System.Windows.Forms.Label _Label19;
+        private global::System.Windows.Forms.PictureBox _PictureBox1;
     }
 }

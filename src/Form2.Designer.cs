@@ -4,6 +4,30 @@ namespace WindowsApplication2
 {
 	public partial class Form2 : System.Windows.Forms.Form
 	{
+		public Form2()
+		{
+			Load += Form2_Load;
+			InitializeComponent();
+		}
+
+		[System.Diagnostics.DebuggerNonUserCode()]
+		protected override void Dispose(bool disposing)
+		{
+			try
+			{
+				if (disposing && components != null)
+				{
+					components.Dispose();
+				}
+			}
+			finally
+			{
+				base.Dispose(disposing);
+			}
+		}
+
+		private System.ComponentModel.IContainer components;
+
 		[System.Diagnostics.DebuggerStepThrough()]
 		private void InitializeComponent()
 		{

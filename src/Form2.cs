@@ -1,7 +1,9 @@
 using Microsoft.VisualBasic.CompilerServices;
 using System;
+using System.Collections;
 using System.Diagnostics;
 using System.Drawing;
+using System.IO;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -10,6 +12,12 @@ namespace WindowsApplication2
 {
     public partial class Form2 : Form
     {
+        private CommManager comMangr = new CommManager();
+        private string[] apns = { "airtelgprs.com", "www", "TATA.DOCOMO.INTERNET", "bsnlnet", "internet" };
+        private string helpfilepath = Path.Combine(Application.StartupPath, "Help") + Path.DirectorySeparatorChar;
+        private ArrayList imgList = new ArrayList();
+        private ArrayList productNameList = new ArrayList();
+
         [System.Diagnostics.DebuggerNonUserCode()]
         internal virtual System.Windows.Forms.Label Label64 { get; set; }
 
@@ -81,7 +89,7 @@ namespace WindowsApplication2
             [System.Diagnostics.DebuggerNonUserCode()]
             set
             {
-                var handler = new EventHandler(Label72_Click_1);
+                var handler = new EventHandler(Label72_Click);
                 if (_Label72 != null) _Label72.Click -= handler;
                 _Label72 = value;
                 if (_Label72 != null) _Label72.Click += handler;
@@ -96,7 +104,7 @@ namespace WindowsApplication2
             [System.Diagnostics.DebuggerNonUserCode()]
             set
             {
-                var handler = new EventHandler(Label71_Click_1);
+                var handler = new EventHandler(Label71_Click);
                 if (_Label71 != null) _Label71.Click -= handler;
                 _Label71 = value;
                 if (_Label71 != null) _Label71.Click += handler;
@@ -141,7 +149,7 @@ namespace WindowsApplication2
             [System.Diagnostics.DebuggerNonUserCode()]
             set
             {
-                var handler = new EventHandler(Label75_Click_1);
+                var handler = new EventHandler(Label75_Click);
                 if (_Label75 != null) _Label75.Click -= handler;
                 _Label75 = value;
                 if (_Label75 != null) _Label75.Click += handler;
@@ -156,7 +164,7 @@ namespace WindowsApplication2
             [System.Diagnostics.DebuggerNonUserCode()]
             set
             {
-                var handler = new EventHandler(Label74_Click_1);
+                var handler = new EventHandler(Label74_Click);
                 if (_Label74 != null) _Label74.Click -= handler;
                 _Label74 = value;
                 if (_Label74 != null) _Label74.Click += handler;
@@ -563,6 +571,7 @@ namespace WindowsApplication2
         private void Button3_Click(object sender, EventArgs e)
         {
             configSerialPort();
+            comMangr.PortName = cmPort2Cmb.Items[cmPort2Cmb.SelectedIndex].ToString();
             comMangr.OpenPort();
             comMangr.WriteData("AT");
             comMangr.WriteData("\r\n");
@@ -880,6 +889,75 @@ namespace WindowsApplication2
         }
 
         private void GroupBox1_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void Button1_Click_2(object sender, EventArgs e)
+        {
+            gsmInitializButt_Click(sender, e);
+        }
+
+        private void Label4_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Label10_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Label13_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Label30_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Label31_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Label36_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Label37_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Label38_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Label39_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Label42_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Label66_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Label69_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Label70_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void PictureBox7_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void TextBox2_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void data1txt_TextChanged(object sender, EventArgs e)
         {
         }
     }
