@@ -138,11 +138,12 @@ namespace WindowsApplication2
         }
 
         // The form's handlers sleep on the UI thread: hand text on without waiting for it.
+        // The modem ends lines with CR LF and CR CR LF: the terminal shows each as a new line.
         private void DisplayData(string text)
         {
             if (DisplayWindow != null)
             {
-                DisplayWindow.BeginInvoke(new Action<string>(DisplayWindow.AppendText), text);
+                DisplayWindow.BeginInvoke(new Action<string>(DisplayWindow.AppendText), text.Replace("\r\n", "\n").Replace('\r', '\n'));
             }
         }
     }

@@ -21,9 +21,9 @@ namespace WindowsApplication2.Tests
                 Check.True(Ui.WaitUntil(() => modem.Lines.Count(l => l == "Offer for all") == 2), "the text went with each number");
                 Check.Equal("Sent 2 of 2", bulk.statusLbl.Text, "progress");
                 form.RXSmsComboBox2.SelectedIndex = 0;
-                Check.True(Ui.WaitUntil(() => form.terminalRichTextBox1.Text.Contains("\"9845000001\"\r\nOffer for all")), "Read SMS 1");
+                Check.True(Ui.WaitUntil(() => form.terminalRichTextBox1.Text.Contains("\"9845000001\"\nOffer for all")), "Read SMS 1");
                 form.RXSmsComboBox2.SelectedIndex = 1;
-                Check.True(Ui.WaitUntil(() => form.terminalRichTextBox1.Text.Contains("\"9845000002\"\r\nOffer for all")), "Read SMS 2");
+                Check.True(Ui.WaitUntil(() => form.terminalRichTextBox1.Text.Contains("\"9845000002\"\nOffer for all")), "Read SMS 2");
             }
         }
     }

@@ -47,7 +47,7 @@ namespace WindowsApplication2.Tests
 
                 modem.WaitFor("AT+SAPBR=3,1,\"APN\",\"bsnlnet\"");
                 modem.WaitFor("AT+HTTPREAD=0,200");
-                Check.True(Ui.WaitUntil(() => form.terminalRichTextBox1.Text.Contains("+HTTPREAD: 14\r\nreading stored")), "the terminal shows the body");
+                Check.True(Ui.WaitUntil(() => form.terminalRichTextBox1.Text.Contains("+HTTPREAD: 14\nreading stored")), "the terminal shows the body");
                 Check.Equal("/log?data1=21.5&data2=on", requested, "what the server was asked");
                 Check.True(steps.Take(9).All(s => !s.Enabled) && form.send10.Enabled, "each step disables the one before it");
             }
