@@ -571,7 +571,7 @@ namespace WindowsApplication2
         private void Button3_Click(object sender, EventArgs e)
         {
             configSerialPort();
-            comMangr.PortName = cmPort2Cmb.Items[cmPort2Cmb.SelectedIndex].ToString();
+            comMangr.PortName = cmPort2Cmb.Text;
             comMangr.OpenPort();
             comMangr.WriteData("AT");
             comMangr.WriteData("\r\n");

@@ -121,7 +121,10 @@ def serve(master, modem):
             if ch == "\r":
                 if line.strip():
                     print(line.strip(), flush=True)
-                    reply += modem.answer(line)
+                    try:
+                        reply += modem.answer(line)
+                    except ValueError:  # a number that is not one
+                        reply += "\r\nERROR\r\n"
                 line = ""
             elif ch != "\n":
                 line += ch

@@ -32,7 +32,7 @@ namespace WindowsApplication2.Tests
             using (var modem = new Modem())
             {
                 var form = Ui.OpenMainWindow();
-                form.serPortCmbBx.SelectedItem = form.serPortCmbBx.Items.Cast<string>().First(p => p != Modem.Port);
+                form.serPortCmbBx.SelectedIndex = form.serPortCmbBx.Items.Add("/dev/ttyUSB98"); // Step 1 opens the GPRS tab's port
                 form.TabControl1.SelectedTab = form.TabPage2;
                 form.APNcmb.SelectedIndex = 3;
                 form.urlTxt.Text = "127.0.0.1:" + port + "/log";

@@ -41,6 +41,7 @@ namespace WindowsApplication2.Tests
             var form = new Form2();
             form.Show();
             Pump(300);
+            Messages.Clear(); // a machine with no serial port at all has Form2_Load say so
             if (form.serPortCmbBx.Items.Contains(Modem.Port))
             {
                 form.serPortCmbBx.SelectedItem = Modem.Port;
