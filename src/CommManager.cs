@@ -83,7 +83,7 @@ namespace WindowsApplication2
         {
             if (!comPort.IsOpen)
             {
-                MessageBox.Show("The port is not open: press Initialization first.");
+                MessageBox.Show("The port is not open: press Initialization (or Step 1 on the GPRS tab) first.");
                 return;
             }
 
