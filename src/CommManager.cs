@@ -131,7 +131,8 @@ namespace WindowsApplication2
 
             foreach (Match m in Regex.Matches(lineBuffer.Substring(0, end), @"\+CSQ:\s*(\d+),"))
             {
-                signalStrength = int.Parse(m.Groups[1].Value);
+                int rssi = int.Parse(m.Groups[1].Value);
+                signalStrength = rssi == 99 ? 0 : rssi; // 99: not known or not detectable, no signal
             }
 
             lineBuffer = lineBuffer.Substring(end + 1);

@@ -360,11 +360,11 @@ namespace WindowsApplication2
         {
             try
             {
-                comMangr.BaudRate = ComboBox1.Items[ComboBox1.SelectedIndex].ToString();
+                comMangr.BaudRate = ComboBox1.Text;
                 comMangr.DataBits = "8";
                 comMangr.Parity = "None";
                 comMangr.DisplayWindow = terminalRichTextBox1;
-                comMangr.PortName = serPortCmbBx.Items[serPortCmbBx.SelectedIndex].ToString();
+                comMangr.PortName = serPortCmbBx.Text;
                 comMangr.StopBits = "One";
                 comMangr.SignalStrengthBar = SigStrProgressBar1;
                 comMangr.SignalStrengthLbl = signaStrDb;
@@ -630,7 +630,7 @@ namespace WindowsApplication2
 
             if (Operators.CompareString(data2Txt.Text, string.Empty, false) != 0)
             {
-                cmd += "&data2=" + data2Txt.Text;
+                cmd += (Operators.CompareString(data1txt.Text, string.Empty, false) != 0 ? "&" : "?") + "data2=" + data2Txt.Text;
             }
 
             cmd += "\"";

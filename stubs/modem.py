@@ -134,7 +134,7 @@ def serve(master, modem):
 def main():
     parser = argparse.ArgumentParser(description=__doc__.splitlines()[0])
     parser.add_argument("--link", default="/dev/ttyUSB0", help="where the pseudo-terminal is linked")
-    parser.add_argument("--rssi", type=int, default=20, help="the reading AT+CSQ answers (0-31)")
+    parser.add_argument("--rssi", type=int, default=20, help="the reading AT+CSQ answers (0-31, 99: unknown)")
     args = parser.parse_args()
     master, slave = pty.openpty()
     tty.setraw(slave)

@@ -27,12 +27,13 @@ namespace WindowsApplication2.Tests
 
         public void PowerButtonInitializes()
         {
-            using (var modem = new Modem())
+            using (var modem = new Modem(rssi: 99)) // a modem with no network reads "+CSQ: 99,0"
             {
                 var form = Ui.OpenMainWindow();
                 form.Button1.PerformClick();
                 modem.WaitFor("AT+CSQ");
                 Check.True(Ui.Messages.Contains("GSM Initialized") && form.sendButtn.Enabled, "Power initialises the modem");
+                Check.Equal(0, form.SigStrProgressBar1.Value, "signal bar with no network");
             }
         }
 
