@@ -519,7 +519,7 @@ namespace WindowsApplication2
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                EventHandler handler = new EventHandler(Button1_Click_1);
+                EventHandler handler = new EventHandler(cmndSend_Click);
                 if (this._cmndSend != null)
                 {
                     this._cmndSend.Click -= handler;
@@ -593,7 +593,7 @@ namespace WindowsApplication2
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                EventHandler handler = new EventHandler(Button2_Click);
+                EventHandler handler = new EventHandler(bulksmsbuttn_Click);
                 if (this._bulksmsbuttn != null)
                 {
                     this._bulksmsbuttn.Click -= handler;
@@ -722,7 +722,7 @@ namespace WindowsApplication2
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                EventHandler handler = new EventHandler(Button3_Click);
+                EventHandler handler = new EventHandler(send1_Click);
                 if (this._send1 != null)
                 {
                     this._send1.Click -= handler;
@@ -745,7 +745,7 @@ namespace WindowsApplication2
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                EventHandler handler = new EventHandler(Button6_Click);
+                EventHandler handler = new EventHandler(send4_Click);
                 if (this._send4 != null)
                 {
                     this._send4.Click -= handler;
@@ -814,7 +814,7 @@ namespace WindowsApplication2
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                EventHandler handler = new EventHandler(Button5_Click_1);
+                EventHandler handler = new EventHandler(send3_Click);
                 if (this._send3 != null)
                 {
                     this._send3.Click -= handler;
@@ -883,7 +883,7 @@ namespace WindowsApplication2
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                EventHandler handler = new EventHandler(Button4_Click);
+                EventHandler handler = new EventHandler(send2_Click);
                 if (this._send2 != null)
                 {
                     this._send2.Click -= handler;
@@ -929,7 +929,7 @@ namespace WindowsApplication2
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                EventHandler handler = new EventHandler(Button7_Click);
+                EventHandler handler = new EventHandler(send5_Click);
                 if (this._send5 != null)
                 {
                     this._send5.Click -= handler;
@@ -998,7 +998,7 @@ namespace WindowsApplication2
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                EventHandler handler = new EventHandler(Button9_Click);
+                EventHandler handler = new EventHandler(send7_Click);
                 if (this._send7 != null)
                 {
                     this._send7.Click -= handler;
@@ -1067,7 +1067,7 @@ namespace WindowsApplication2
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                EventHandler handler = new EventHandler(Button8_Click);
+                EventHandler handler = new EventHandler(send6_Click);
                 if (this._send6 != null)
                 {
                     this._send6.Click -= handler;
@@ -1205,7 +1205,7 @@ namespace WindowsApplication2
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                EventHandler handler = new EventHandler(Button3_Click_1);
+                EventHandler handler = new EventHandler(resetButt_Click);
                 if (this._resetButt != null)
                 {
                     this._resetButt.Click -= handler;
@@ -1228,7 +1228,7 @@ namespace WindowsApplication2
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                EventHandler handler = new EventHandler(Button12_Click);
+                EventHandler handler = new EventHandler(send10_Click);
                 if (this._send10 != null)
                 {
                     this._send10.Click -= handler;
@@ -1251,7 +1251,7 @@ namespace WindowsApplication2
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                EventHandler handler = new EventHandler(Button11_Click);
+                EventHandler handler = new EventHandler(send9_Click);
                 if (this._send9 != null)
                 {
                     this._send9.Click -= handler;
@@ -1274,7 +1274,7 @@ namespace WindowsApplication2
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                EventHandler handler = new EventHandler(Button10_Click);
+                EventHandler handler = new EventHandler(send8_Click);
                 if (this._send8 != null)
                 {
                     this._send8.Click -= handler;
@@ -1297,7 +1297,7 @@ namespace WindowsApplication2
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                EventHandler handler = new EventHandler(Button3_Click_2);
+                EventHandler handler = new EventHandler(discnctButtn_Click);
                 if (this._discnctButtn != null)
                 {
                     this._discnctButtn.Click -= handler;

@@ -209,7 +209,7 @@ namespace WindowsApplication2
             [System.Diagnostics.DebuggerNonUserCode()]
             set
             {
-                var handler = new EventHandler(TextBox2_TextChanged);
+                var handler = new EventHandler(dialNumTxt_TextChanged);
                 if (_dialNumTxt != null) _dialNumTxt.TextChanged -= handler;
                 _dialNumTxt = value;
                 if (_dialNumTxt != null) _dialNumTxt.TextChanged += handler;
@@ -452,14 +452,14 @@ namespace WindowsApplication2
         {
         }
 
-        private void Button1_Click_1(object sender, EventArgs e)
+        private void cmndSend_Click(object sender, EventArgs e)
         {
             comMangr.WriteData(CmdTextBox1.Text);
             comMangr.WriteData("\r\n");
             Thread.Sleep(1000);
         }
 
-        private void Button2_Click(object sender, EventArgs e)
+        private void bulksmsbuttn_Click(object sender, EventArgs e)
         {
             var f = new Form3(ref comMangr);
             f.Show();
@@ -530,7 +530,7 @@ namespace WindowsApplication2
         {
         }
 
-        private void Button6_Click(object sender, EventArgs e)
+        private void send4_Click(object sender, EventArgs e)
         {
             comMangr.WriteData(Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("AT+SAPBR=3,1,\"APN\",\"", NewLateBinding.LateIndexGet(apns, new object[] { APNcmb.SelectedIndex }, null)), "\"")));
             comMangr.WriteData("\r\n");
@@ -545,7 +545,7 @@ namespace WindowsApplication2
         {
         }
 
-        private void Button7_Click(object sender, EventArgs e)
+        private void send5_Click(object sender, EventArgs e)
         {
             comMangr.WriteData("AT+SAPBR=1,1");
             comMangr.WriteData("\r\n");
@@ -568,7 +568,7 @@ namespace WindowsApplication2
         {
         }
 
-        private void Button3_Click(object sender, EventArgs e)
+        private void send1_Click(object sender, EventArgs e)
         {
             configSerialPort();
             comMangr.PortName = cmPort2Cmb.Text;
@@ -577,49 +577,49 @@ namespace WindowsApplication2
             comMangr.WriteData("\r\n");
         }
 
-        private void Button4_Click(object sender, EventArgs e)
+        private void send2_Click(object sender, EventArgs e)
         {
             comMangr.WriteData("AT+CMGF=1");
             comMangr.WriteData("\r\n");
             send1.Enabled = false;
         }
 
-        private void Button5_Click_1(object sender, EventArgs e)
+        private void send3_Click(object sender, EventArgs e)
         {
             comMangr.WriteData("AT+SAPBR=3,1,\"CONTYPE\",\"GPRS\"");
             comMangr.WriteData("\r\n");
             send2.Enabled = false;
         }
 
-        private void Button8_Click(object sender, EventArgs e)
+        private void send6_Click(object sender, EventArgs e)
         {
             comMangr.WriteData("AT+HTTPINIT");
             comMangr.WriteData("\r\n");
             send5.Enabled = false;
         }
 
-        private void Button9_Click(object sender, EventArgs e)
+        private void send7_Click(object sender, EventArgs e)
         {
             comMangr.WriteData("AT+HTTPPARA=\"CID\",1");
             comMangr.WriteData("\r\n");
             send6.Enabled = false;
         }
 
-        private void Button11_Click(object sender, EventArgs e)
+        private void send9_Click(object sender, EventArgs e)
         {
             comMangr.WriteData("AT+HTTPACTION=0");
             comMangr.WriteData("\r\n");
             send8.Enabled = false;
         }
 
-        private void Button12_Click(object sender, EventArgs e)
+        private void send10_Click(object sender, EventArgs e)
         {
             comMangr.WriteData("AT+HTTPREAD=0,200");
             comMangr.WriteData("\r\n");
             send9.Enabled = false;
         }
 
-        private void Button10_Click(object sender, EventArgs e)
+        private void send8_Click(object sender, EventArgs e)
         {
             string cmd;
             cmd = "AT+HTTPPARA=\"URL\",\"" + urlTxt.Text;
@@ -729,7 +729,7 @@ namespace WindowsApplication2
             send10.Enabled = true;
         }
 
-        private void Button3_Click_1(object sender, EventArgs e)
+        private void resetButt_Click(object sender, EventArgs e)
         {
             reset();
             send1.Select();
@@ -755,7 +755,7 @@ namespace WindowsApplication2
         {
         }
 
-        private void Button3_Click_2(object sender, EventArgs e)
+        private void discnctButtn_Click(object sender, EventArgs e)
         {
             comMangr.WriteData("ATH");
             comMangr.WriteData("\r\n");
@@ -953,7 +953,7 @@ namespace WindowsApplication2
         {
         }
 
-        private void TextBox2_TextChanged(object sender, EventArgs e)
+        private void dialNumTxt_TextChanged(object sender, EventArgs e)
         {
         }
 
