@@ -292,7 +292,6 @@ namespace WindowsApplication2
             Point lblLoc = default;
             var index = 0;
             int endIndex = checked(imgList.Count - 1);
-            index = 0;
 
             while (index <= endIndex)
             {
@@ -412,7 +411,7 @@ namespace WindowsApplication2
 
         private void RecieveCallButtn_Click(object sender, EventArgs e)
         {
-            if (Operators.CompareString(dialNumTxt.Text, string.Empty, false) == 0)
+            if (dialNumTxt.Text == string.Empty)
             {
                 comMangr.WriteData("ATA");
                 comMangr.WriteData("\r\n");
@@ -428,14 +427,14 @@ namespace WindowsApplication2
 
         private void RXSmsComboBox2_SelectedIndexChanged(object sender, EventArgs e)
         {
-            comMangr.WriteData(Conversions.ToString(Operators.ConcatenateObject("AT+CMGR =", RXSmsComboBox2.Items[RXSmsComboBox2.SelectedIndex])));
+            comMangr.WriteData("AT+CMGR =" + RXSmsComboBox2.Items[RXSmsComboBox2.SelectedIndex]);
             comMangr.WriteData("\r\n");
             Thread.Sleep(1000);
         }
 
         private void DelSmsComboBox3_SelectedIndexChanged(object sender, EventArgs e)
         {
-            comMangr.WriteData(Conversions.ToString(Operators.ConcatenateObject("AT+CMGD=", DelSmsComboBox3.Items[DelSmsComboBox3.SelectedIndex])));
+            comMangr.WriteData("AT+CMGD=" + DelSmsComboBox3.Items[DelSmsComboBox3.SelectedIndex]);
             comMangr.WriteData("\r\n");
             Thread.Sleep(1000);
         }
@@ -532,7 +531,7 @@ namespace WindowsApplication2
 
         private void send4_Click(object sender, EventArgs e)
         {
-            comMangr.WriteData(Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("AT+SAPBR=3,1,\"APN\",\"", NewLateBinding.LateIndexGet(apns, new object[] { APNcmb.SelectedIndex }, null)), "\"")));
+            comMangr.WriteData("AT+SAPBR=3,1,\"APN\",\"" + apns[APNcmb.SelectedIndex] + "\"");
             comMangr.WriteData("\r\n");
             send3.Enabled = false;
         }
@@ -621,16 +620,15 @@ namespace WindowsApplication2
 
         private void send8_Click(object sender, EventArgs e)
         {
-            string cmd;
-            cmd = "AT+HTTPPARA=\"URL\",\"" + urlTxt.Text;
-            if (Operators.CompareString(data1txt.Text, string.Empty, false) != 0)
+            string cmd = "AT+HTTPPARA=\"URL\",\"" + urlTxt.Text;
+            if (data1txt.Text != string.Empty)
             {
                 cmd += "?data1=" + data1txt.Text;
             }
 
-            if (Operators.CompareString(data2Txt.Text, string.Empty, false) != 0)
+            if (data2Txt.Text != string.Empty)
             {
-                cmd += (Operators.CompareString(data1txt.Text, string.Empty, false) != 0 ? "&" : "?") + "data2=" + data2Txt.Text;
+                cmd += (data1txt.Text != string.Empty ? "&" : "?") + "data2=" + data2Txt.Text;
             }
 
             cmd += "\"";
