@@ -1,6 +1,6 @@
 namespace WindowsApplication2.Tests
 {
-    // The serial-port manager's own rules, beside the jobs that run through it.
+    // The serial-port manager's own rules, beside the window's commands that run through it.
     public class CommManagerTests
     {
         public void SignalReadingIsShownOnlyOnceTheFormHasWaitedForIt()

@@ -2,7 +2,7 @@ using System.Linq;
 
 namespace WindowsApplication2.Tests
 {
-    // The GSM tab's jobs, from the main window against the modem stand-in.
+    // The GSM tab's commands, from the main window against the modem stand-in.
     public class GsmTests
     {
         public void InitializationShowsSignalAndEnablesThePhone()
