@@ -46,12 +46,12 @@ namespace WindowsApplication2
             }
         }
 
-        public void SetPortNameValues(ComboBox obj)
+        public void SetPortNameValues(ComboBox comboBox)
         {
-            obj.Items.Clear();
+            comboBox.Items.Clear();
             foreach (string name in SerialPort.GetPortNames())
             {
-                obj.Items.Add(name);
+                comboBox.Items.Add(name);
             }
         }
 

@@ -460,7 +460,7 @@ namespace WindowsApplication2
 
         private void bulksmsbuttn_Click(object sender, EventArgs e)
         {
-            var f = new Form3(ref comMangr);
+            var f = new Form3(comMangr);
             f.Show();
         }
 

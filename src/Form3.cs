@@ -10,7 +10,7 @@ namespace WindowsApplication2
     {
         private CommManager comMangr;
 
-        public Form3(ref CommManager comMangr)
+        public Form3(CommManager comMangr)
         {
             InitializeComponent();
             this.comMangr = comMangr;
